@@ -39,13 +39,13 @@ namespace VAG_ABS_ESP_Calculator.mk60ec1
                 value[5] = mk60ec1.byte5.GetByte();
                 value[6] = mk60ec1.byte6.GetByte();
                 value[7] = mk60ec1.byte7.GetByte();
-                value[8] = mk60ec1.Utils.ByteReversing(mk60ec1.byte0.GetByte());
+                value[8] = Utils.ByteReversing(mk60ec1.byte0.GetByte());
                 value[9] = mk60ec1.byte9.GetByte();
-                value[10] = mk60ec1.Utils.ByteReversing(mk60ec1.byte2.GetByte());
+                value[10] = Utils.ByteReversing(mk60ec1.byte2.GetByte());
                 value[11] = mk60ec1.byte11.GetByte();
-                value[12] = mk60ec1.Utils.ByteReversing(mk60ec1.byte4.GetByte());
+                value[12] = Utils.ByteReversing(mk60ec1.byte4.GetByte());
                 value[13] = mk60ec1.byte13.GetByte();
-                value[14] = mk60ec1.Utils.ByteReversing(mk60ec1.byte6.GetByte());
+                value[14] = Utils.ByteReversing(mk60ec1.byte6.GetByte());
                 value[15] = mk60ec1.byte15.GetByte();
                 value[16] = mk60ec1.byte16.GetByte();
                 value[17] = mk60ec1.byte17.GetByte();

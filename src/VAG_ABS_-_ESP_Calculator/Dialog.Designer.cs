@@ -41,15 +41,50 @@ namespace VAG_ABS_ESP_Calculator
             this.checkMK70StandardSuspension = new System.Windows.Forms.CheckBox();
             this.buttonMK70Calculate = new System.Windows.Forms.Button();
             this.textMK70Coding = new System.Windows.Forms.TextBox();
+            this.tabMK60EC1 = new System.Windows.Forms.TabPage();
+            this.labelMK60EC1VIN = new System.Windows.Forms.Label();
+            this.textMK60EC1VIN = new System.Windows.Forms.TextBox();
+            this.labelMK60EC1CarType = new System.Windows.Forms.Label();
+            this.comboMK60EC1CarType = new System.Windows.Forms.ComboBox();
+            this.labelMK60EC1HandDrive = new System.Windows.Forms.Label();
+            this.comboMK60EC1HandDrive = new System.Windows.Forms.ComboBox();
+            this.labelMK60EC1VUTSize = new System.Windows.Forms.Label();
+            this.comboMK60EC1VUTSize = new System.Windows.Forms.ComboBox();
+            this.labelMK60EC1Brake = new System.Windows.Forms.Label();
+            this.comboMK60EC1Brake = new System.Windows.Forms.ComboBox();
+            this.labelMK60EC1SensorConfig = new System.Windows.Forms.Label();
+            this.comboMK60EC1SensorConfig = new System.Windows.Forms.ComboBox();
+            this.labelMK60EC1ABSSensor = new System.Windows.Forms.Label();
+            this.comboMK60EC1ABSSensor = new System.Windows.Forms.ComboBox();
+            this.labelMK60EC1ESCButton = new System.Windows.Forms.Label();
+            this.comboMK60EC1ESCButton = new System.Windows.Forms.ComboBox();
+            this.labelMK60EC1Transmission = new System.Windows.Forms.Label();
+            this.comboMK60EC1Transmission = new System.Windows.Forms.ComboBox();
+            this.labelMK60EC1Engine = new System.Windows.Forms.Label();
+            this.comboMK60EC1Engine = new System.Windows.Forms.ComboBox();
+            this.labelMK60EC1CodingType = new System.Windows.Forms.Label();
+            this.comboMK60EC1CodingType = new System.Windows.Forms.ComboBox();
+            this.checkMK60EC1DiagTC = new System.Windows.Forms.CheckBox();
+            this.checkMK60EC1ROP = new System.Windows.Forms.CheckBox();
+            this.checkMK60EC1PLA = new System.Windows.Forms.CheckBox();
+            this.checkMK60EC1RDKS = new System.Windows.Forms.CheckBox();
+            this.checkMK60EC1XDS = new System.Windows.Forms.CheckBox();
+            this.checkMK60EC1ACC1 = new System.Windows.Forms.CheckBox();
+            this.checkMK60EC1ACC2 = new System.Windows.Forms.CheckBox();
+            this.checkMK60EC1HHC = new System.Windows.Forms.CheckBox();
+            this.buttonMK60EC1Calculate = new System.Windows.Forms.Button();
+            this.textMK60EC1Coding = new System.Windows.Forms.TextBox();
             this.tabControl.SuspendLayout();
             this.tabMK20.SuspendLayout();
             this.tabMK70.SuspendLayout();
+            this.tabMK60EC1.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabControl
             // 
             this.tabControl.Controls.Add(this.tabMK20);
             this.tabControl.Controls.Add(this.tabMK70);
+            this.tabControl.Controls.Add(this.tabMK60EC1);
             this.tabControl.Location = new System.Drawing.Point(12, 12);
             this.tabControl.Name = "tabControl";
             this.tabControl.SelectedIndex = 0;
@@ -189,6 +224,416 @@ namespace VAG_ABS_ESP_Calculator
             this.textMK70Coding.Size = new System.Drawing.Size(459, 20);
             this.textMK70Coding.TabIndex = 5;
             // 
+            // tabMK60EC1
+            // 
+            this.tabMK60EC1.Controls.Add(this.textMK60EC1Coding);
+            this.tabMK60EC1.Controls.Add(this.buttonMK60EC1Calculate);
+            this.tabMK60EC1.Controls.Add(this.checkMK60EC1HHC);
+            this.tabMK60EC1.Controls.Add(this.checkMK60EC1ACC2);
+            this.tabMK60EC1.Controls.Add(this.checkMK60EC1ACC1);
+            this.tabMK60EC1.Controls.Add(this.checkMK60EC1XDS);
+            this.tabMK60EC1.Controls.Add(this.checkMK60EC1RDKS);
+            this.tabMK60EC1.Controls.Add(this.checkMK60EC1PLA);
+            this.tabMK60EC1.Controls.Add(this.checkMK60EC1ROP);
+            this.tabMK60EC1.Controls.Add(this.checkMK60EC1DiagTC);
+            this.tabMK60EC1.Controls.Add(this.comboMK60EC1CodingType);
+            this.tabMK60EC1.Controls.Add(this.labelMK60EC1CodingType);
+            this.tabMK60EC1.Controls.Add(this.comboMK60EC1Engine);
+            this.tabMK60EC1.Controls.Add(this.labelMK60EC1Engine);
+            this.tabMK60EC1.Controls.Add(this.comboMK60EC1Transmission);
+            this.tabMK60EC1.Controls.Add(this.labelMK60EC1Transmission);
+            this.tabMK60EC1.Controls.Add(this.comboMK60EC1ESCButton);
+            this.tabMK60EC1.Controls.Add(this.labelMK60EC1ESCButton);
+            this.tabMK60EC1.Controls.Add(this.comboMK60EC1ABSSensor);
+            this.tabMK60EC1.Controls.Add(this.labelMK60EC1ABSSensor);
+            this.tabMK60EC1.Controls.Add(this.comboMK60EC1SensorConfig);
+            this.tabMK60EC1.Controls.Add(this.labelMK60EC1SensorConfig);
+            this.tabMK60EC1.Controls.Add(this.comboMK60EC1Brake);
+            this.tabMK60EC1.Controls.Add(this.labelMK60EC1Brake);
+            this.tabMK60EC1.Controls.Add(this.comboMK60EC1VUTSize);
+            this.tabMK60EC1.Controls.Add(this.labelMK60EC1VUTSize);
+            this.tabMK60EC1.Controls.Add(this.comboMK60EC1HandDrive);
+            this.tabMK60EC1.Controls.Add(this.labelMK60EC1HandDrive);
+            this.tabMK60EC1.Controls.Add(this.comboMK60EC1CarType);
+            this.tabMK60EC1.Controls.Add(this.labelMK60EC1CarType);
+            this.tabMK60EC1.Controls.Add(this.textMK60EC1VIN);
+            this.tabMK60EC1.Controls.Add(this.labelMK60EC1VIN);
+            this.tabMK60EC1.Location = new System.Drawing.Point(4, 22);
+            this.tabMK60EC1.Name = "tabMK60EC1";
+            this.tabMK60EC1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabMK60EC1.Size = new System.Drawing.Size(552, 361);
+            this.tabMK60EC1.TabIndex = 2;
+            this.tabMK60EC1.Text = "MK60EC1";
+            this.tabMK60EC1.UseVisualStyleBackColor = true;
+            // 
+            // labelMK60EC1VIN
+            // 
+            this.labelMK60EC1VIN.AutoSize = true;
+            this.labelMK60EC1VIN.Location = new System.Drawing.Point(6, 12);
+            this.labelMK60EC1VIN.Name = "labelMK60EC1VIN";
+            this.labelMK60EC1VIN.Size = new System.Drawing.Size(20, 13);
+            this.labelMK60EC1VIN.TabIndex = 0;
+            this.labelMK60EC1VIN.Text = "VIN";
+            // 
+            // textMK60EC1VIN
+            // 
+            this.textMK60EC1VIN.Location = new System.Drawing.Point(110, 9);
+            this.textMK60EC1VIN.MaxLength = 17;
+            this.textMK60EC1VIN.Name = "textMK60EC1VIN";
+            this.textMK60EC1VIN.Size = new System.Drawing.Size(180, 20);
+            this.textMK60EC1VIN.TabIndex = 1;
+            // 
+            // labelMK60EC1CarType
+            // 
+            this.labelMK60EC1CarType.AutoSize = true;
+            this.labelMK60EC1CarType.Location = new System.Drawing.Point(6, 39);
+            this.labelMK60EC1CarType.Name = "labelMK60EC1CarType";
+            this.labelMK60EC1CarType.Size = new System.Drawing.Size(50, 13);
+            this.labelMK60EC1CarType.TabIndex = 2;
+            this.labelMK60EC1CarType.Text = "Car type";
+            // 
+            // comboMK60EC1CarType
+            // 
+            this.comboMK60EC1CarType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboMK60EC1CarType.FormattingEnabled = true;
+            this.comboMK60EC1CarType.Items.AddRange(new object[] {
+            "Skoda Octavia mk2.5",
+            "Volkswagen Jetta mk5",
+            "Volkswagen Passat B6",
+            "Volkswagen Tiguan mk1",
+            "Audi A4",
+            "Audi Q5",
+            "Seat Altea mk1",
+            "SEAT Leon mk2",
+            "Volkswagen Golf mk5",
+            "Volkswagen Touran mk1",
+            "Skoda Octavia tour mk1",
+            "Volkswagen Passat B5.5",
+            "1D0907609M",
+            "Audi A6"});
+            this.comboMK60EC1CarType.Location = new System.Drawing.Point(110, 36);
+            this.comboMK60EC1CarType.Name = "comboMK60EC1CarType";
+            this.comboMK60EC1CarType.Size = new System.Drawing.Size(180, 21);
+            this.comboMK60EC1CarType.TabIndex = 3;
+            // 
+            // labelMK60EC1HandDrive
+            // 
+            this.labelMK60EC1HandDrive.AutoSize = true;
+            this.labelMK60EC1HandDrive.Location = new System.Drawing.Point(6, 66);
+            this.labelMK60EC1HandDrive.Name = "labelMK60EC1HandDrive";
+            this.labelMK60EC1HandDrive.Size = new System.Drawing.Size(62, 13);
+            this.labelMK60EC1HandDrive.TabIndex = 4;
+            this.labelMK60EC1HandDrive.Text = "Hand drive";
+            // 
+            // comboMK60EC1HandDrive
+            // 
+            this.comboMK60EC1HandDrive.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboMK60EC1HandDrive.FormattingEnabled = true;
+            this.comboMK60EC1HandDrive.Items.AddRange(new object[] {
+            "LHD",
+            "RHD"});
+            this.comboMK60EC1HandDrive.Location = new System.Drawing.Point(110, 63);
+            this.comboMK60EC1HandDrive.Name = "comboMK60EC1HandDrive";
+            this.comboMK60EC1HandDrive.Size = new System.Drawing.Size(180, 21);
+            this.comboMK60EC1HandDrive.TabIndex = 5;
+            // 
+            // labelMK60EC1VUTSize
+            // 
+            this.labelMK60EC1VUTSize.AutoSize = true;
+            this.labelMK60EC1VUTSize.Location = new System.Drawing.Point(6, 93);
+            this.labelMK60EC1VUTSize.Name = "labelMK60EC1VUTSize";
+            this.labelMK60EC1VUTSize.Size = new System.Drawing.Size(50, 13);
+            this.labelMK60EC1VUTSize.TabIndex = 6;
+            this.labelMK60EC1VUTSize.Text = "VUT size";
+            // 
+            // comboMK60EC1VUTSize
+            // 
+            this.comboMK60EC1VUTSize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboMK60EC1VUTSize.FormattingEnabled = true;
+            this.comboMK60EC1VUTSize.Items.AddRange(new object[] {
+            "0",
+            "1"});
+            this.comboMK60EC1VUTSize.Location = new System.Drawing.Point(110, 90);
+            this.comboMK60EC1VUTSize.Name = "comboMK60EC1VUTSize";
+            this.comboMK60EC1VUTSize.Size = new System.Drawing.Size(180, 21);
+            this.comboMK60EC1VUTSize.TabIndex = 7;
+            // 
+            // labelMK60EC1Brake
+            // 
+            this.labelMK60EC1Brake.AutoSize = true;
+            this.labelMK60EC1Brake.Location = new System.Drawing.Point(6, 120);
+            this.labelMK60EC1Brake.Name = "labelMK60EC1Brake";
+            this.labelMK60EC1Brake.Size = new System.Drawing.Size(32, 13);
+            this.labelMK60EC1Brake.TabIndex = 8;
+            this.labelMK60EC1Brake.Text = "Brake";
+            // 
+            // comboMK60EC1Brake
+            // 
+            this.comboMK60EC1Brake.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboMK60EC1Brake.FormattingEnabled = true;
+            this.comboMK60EC1Brake.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6"});
+            this.comboMK60EC1Brake.Location = new System.Drawing.Point(110, 117);
+            this.comboMK60EC1Brake.Name = "comboMK60EC1Brake";
+            this.comboMK60EC1Brake.Size = new System.Drawing.Size(180, 21);
+            this.comboMK60EC1Brake.TabIndex = 9;
+            // 
+            // labelMK60EC1SensorConfig
+            // 
+            this.labelMK60EC1SensorConfig.AutoSize = true;
+            this.labelMK60EC1SensorConfig.Location = new System.Drawing.Point(6, 147);
+            this.labelMK60EC1SensorConfig.Name = "labelMK60EC1SensorConfig";
+            this.labelMK60EC1SensorConfig.Size = new System.Drawing.Size(80, 13);
+            this.labelMK60EC1SensorConfig.TabIndex = 10;
+            this.labelMK60EC1SensorConfig.Text = "Sensor config";
+            // 
+            // comboMK60EC1SensorConfig
+            // 
+            this.comboMK60EC1SensorConfig.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboMK60EC1SensorConfig.FormattingEnabled = true;
+            this.comboMK60EC1SensorConfig.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13"});
+            this.comboMK60EC1SensorConfig.Location = new System.Drawing.Point(110, 144);
+            this.comboMK60EC1SensorConfig.Name = "comboMK60EC1SensorConfig";
+            this.comboMK60EC1SensorConfig.Size = new System.Drawing.Size(180, 21);
+            this.comboMK60EC1SensorConfig.TabIndex = 11;
+            // 
+            // labelMK60EC1ABSSensor
+            // 
+            this.labelMK60EC1ABSSensor.AutoSize = true;
+            this.labelMK60EC1ABSSensor.Location = new System.Drawing.Point(6, 174);
+            this.labelMK60EC1ABSSensor.Name = "labelMK60EC1ABSSensor";
+            this.labelMK60EC1ABSSensor.Size = new System.Drawing.Size(62, 13);
+            this.labelMK60EC1ABSSensor.TabIndex = 12;
+            this.labelMK60EC1ABSSensor.Text = "ABS sensor";
+            // 
+            // comboMK60EC1ABSSensor
+            // 
+            this.comboMK60EC1ABSSensor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboMK60EC1ABSSensor.FormattingEnabled = true;
+            this.comboMK60EC1ABSSensor.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4"});
+            this.comboMK60EC1ABSSensor.Location = new System.Drawing.Point(110, 171);
+            this.comboMK60EC1ABSSensor.Name = "comboMK60EC1ABSSensor";
+            this.comboMK60EC1ABSSensor.Size = new System.Drawing.Size(180, 21);
+            this.comboMK60EC1ABSSensor.TabIndex = 13;
+            // 
+            // labelMK60EC1ESCButton
+            // 
+            this.labelMK60EC1ESCButton.AutoSize = true;
+            this.labelMK60EC1ESCButton.Location = new System.Drawing.Point(6, 201);
+            this.labelMK60EC1ESCButton.Name = "labelMK60EC1ESCButton";
+            this.labelMK60EC1ESCButton.Size = new System.Drawing.Size(62, 13);
+            this.labelMK60EC1ESCButton.TabIndex = 14;
+            this.labelMK60EC1ESCButton.Text = "ESC button";
+            // 
+            // comboMK60EC1ESCButton
+            // 
+            this.comboMK60EC1ESCButton.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboMK60EC1ESCButton.FormattingEnabled = true;
+            this.comboMK60EC1ESCButton.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3"});
+            this.comboMK60EC1ESCButton.Location = new System.Drawing.Point(110, 198);
+            this.comboMK60EC1ESCButton.Name = "comboMK60EC1ESCButton";
+            this.comboMK60EC1ESCButton.Size = new System.Drawing.Size(180, 21);
+            this.comboMK60EC1ESCButton.TabIndex = 15;
+            // 
+            // labelMK60EC1Transmission
+            // 
+            this.labelMK60EC1Transmission.AutoSize = true;
+            this.labelMK60EC1Transmission.Location = new System.Drawing.Point(6, 228);
+            this.labelMK60EC1Transmission.Name = "labelMK60EC1Transmission";
+            this.labelMK60EC1Transmission.Size = new System.Drawing.Size(74, 13);
+            this.labelMK60EC1Transmission.TabIndex = 16;
+            this.labelMK60EC1Transmission.Text = "Transmission";
+            // 
+            // comboMK60EC1Transmission
+            // 
+            this.comboMK60EC1Transmission.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboMK60EC1Transmission.FormattingEnabled = true;
+            this.comboMK60EC1Transmission.Items.AddRange(new object[] {
+            "0",
+            "1"});
+            this.comboMK60EC1Transmission.Location = new System.Drawing.Point(110, 225);
+            this.comboMK60EC1Transmission.Name = "comboMK60EC1Transmission";
+            this.comboMK60EC1Transmission.Size = new System.Drawing.Size(180, 21);
+            this.comboMK60EC1Transmission.TabIndex = 17;
+            // 
+            // labelMK60EC1Engine
+            // 
+            this.labelMK60EC1Engine.AutoSize = true;
+            this.labelMK60EC1Engine.Location = new System.Drawing.Point(6, 255);
+            this.labelMK60EC1Engine.Name = "labelMK60EC1Engine";
+            this.labelMK60EC1Engine.Size = new System.Drawing.Size(38, 13);
+            this.labelMK60EC1Engine.TabIndex = 18;
+            this.labelMK60EC1Engine.Text = "Engine";
+            // 
+            // comboMK60EC1Engine
+            // 
+            this.comboMK60EC1Engine.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboMK60EC1Engine.FormattingEnabled = true;
+            this.comboMK60EC1Engine.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9"});
+            this.comboMK60EC1Engine.Location = new System.Drawing.Point(110, 252);
+            this.comboMK60EC1Engine.Name = "comboMK60EC1Engine";
+            this.comboMK60EC1Engine.Size = new System.Drawing.Size(180, 21);
+            this.comboMK60EC1Engine.TabIndex = 19;
+            // 
+            // labelMK60EC1CodingType
+            // 
+            this.labelMK60EC1CodingType.AutoSize = true;
+            this.labelMK60EC1CodingType.Location = new System.Drawing.Point(6, 282);
+            this.labelMK60EC1CodingType.Name = "labelMK60EC1CodingType";
+            this.labelMK60EC1CodingType.Size = new System.Drawing.Size(68, 13);
+            this.labelMK60EC1CodingType.TabIndex = 20;
+            this.labelMK60EC1CodingType.Text = "Coding type";
+            // 
+            // comboMK60EC1CodingType
+            // 
+            this.comboMK60EC1CodingType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboMK60EC1CodingType.FormattingEnabled = true;
+            this.comboMK60EC1CodingType.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2"});
+            this.comboMK60EC1CodingType.Location = new System.Drawing.Point(110, 279);
+            this.comboMK60EC1CodingType.Name = "comboMK60EC1CodingType";
+            this.comboMK60EC1CodingType.Size = new System.Drawing.Size(180, 21);
+            this.comboMK60EC1CodingType.TabIndex = 21;
+            // 
+            // checkMK60EC1DiagTC
+            // 
+            this.checkMK60EC1DiagTC.AutoSize = true;
+            this.checkMK60EC1DiagTC.Location = new System.Drawing.Point(320, 11);
+            this.checkMK60EC1DiagTC.Name = "checkMK60EC1DiagTC";
+            this.checkMK60EC1DiagTC.Size = new System.Drawing.Size(66, 17);
+            this.checkMK60EC1DiagTC.TabIndex = 22;
+            this.checkMK60EC1DiagTC.Text = "Diag TC";
+            this.checkMK60EC1DiagTC.UseVisualStyleBackColor = true;
+            // 
+            // checkMK60EC1ROP
+            // 
+            this.checkMK60EC1ROP.AutoSize = true;
+            this.checkMK60EC1ROP.Location = new System.Drawing.Point(320, 34);
+            this.checkMK60EC1ROP.Name = "checkMK60EC1ROP";
+            this.checkMK60EC1ROP.Size = new System.Drawing.Size(42, 17);
+            this.checkMK60EC1ROP.TabIndex = 23;
+            this.checkMK60EC1ROP.Text = "ROP";
+            this.checkMK60EC1ROP.UseVisualStyleBackColor = true;
+            // 
+            // checkMK60EC1PLA
+            // 
+            this.checkMK60EC1PLA.AutoSize = true;
+            this.checkMK60EC1PLA.Location = new System.Drawing.Point(320, 57);
+            this.checkMK60EC1PLA.Name = "checkMK60EC1PLA";
+            this.checkMK60EC1PLA.Size = new System.Drawing.Size(42, 17);
+            this.checkMK60EC1PLA.TabIndex = 24;
+            this.checkMK60EC1PLA.Text = "PLA";
+            this.checkMK60EC1PLA.UseVisualStyleBackColor = true;
+            // 
+            // checkMK60EC1RDKS
+            // 
+            this.checkMK60EC1RDKS.AutoSize = true;
+            this.checkMK60EC1RDKS.Location = new System.Drawing.Point(320, 80);
+            this.checkMK60EC1RDKS.Name = "checkMK60EC1RDKS";
+            this.checkMK60EC1RDKS.Size = new System.Drawing.Size(48, 17);
+            this.checkMK60EC1RDKS.TabIndex = 25;
+            this.checkMK60EC1RDKS.Text = "RDKS";
+            this.checkMK60EC1RDKS.UseVisualStyleBackColor = true;
+            // 
+            // checkMK60EC1XDS
+            // 
+            this.checkMK60EC1XDS.AutoSize = true;
+            this.checkMK60EC1XDS.Location = new System.Drawing.Point(320, 103);
+            this.checkMK60EC1XDS.Name = "checkMK60EC1XDS";
+            this.checkMK60EC1XDS.Size = new System.Drawing.Size(42, 17);
+            this.checkMK60EC1XDS.TabIndex = 26;
+            this.checkMK60EC1XDS.Text = "XDS";
+            this.checkMK60EC1XDS.UseVisualStyleBackColor = true;
+            // 
+            // checkMK60EC1ACC1
+            // 
+            this.checkMK60EC1ACC1.AutoSize = true;
+            this.checkMK60EC1ACC1.Location = new System.Drawing.Point(320, 126);
+            this.checkMK60EC1ACC1.Name = "checkMK60EC1ACC1";
+            this.checkMK60EC1ACC1.Size = new System.Drawing.Size(54, 17);
+            this.checkMK60EC1ACC1.TabIndex = 27;
+            this.checkMK60EC1ACC1.Text = "ACC 1";
+            this.checkMK60EC1ACC1.UseVisualStyleBackColor = true;
+            // 
+            // checkMK60EC1ACC2
+            // 
+            this.checkMK60EC1ACC2.AutoSize = true;
+            this.checkMK60EC1ACC2.Location = new System.Drawing.Point(320, 149);
+            this.checkMK60EC1ACC2.Name = "checkMK60EC1ACC2";
+            this.checkMK60EC1ACC2.Size = new System.Drawing.Size(54, 17);
+            this.checkMK60EC1ACC2.TabIndex = 28;
+            this.checkMK60EC1ACC2.Text = "ACC 2";
+            this.checkMK60EC1ACC2.UseVisualStyleBackColor = true;
+            // 
+            // checkMK60EC1HHC
+            // 
+            this.checkMK60EC1HHC.AutoSize = true;
+            this.checkMK60EC1HHC.Location = new System.Drawing.Point(320, 172);
+            this.checkMK60EC1HHC.Name = "checkMK60EC1HHC";
+            this.checkMK60EC1HHC.Size = new System.Drawing.Size(42, 17);
+            this.checkMK60EC1HHC.TabIndex = 29;
+            this.checkMK60EC1HHC.Text = "HHC";
+            this.checkMK60EC1HHC.UseVisualStyleBackColor = true;
+            // 
+            // buttonMK60EC1Calculate
+            // 
+            this.buttonMK60EC1Calculate.Location = new System.Drawing.Point(6, 330);
+            this.buttonMK60EC1Calculate.Name = "buttonMK60EC1Calculate";
+            this.buttonMK60EC1Calculate.Size = new System.Drawing.Size(75, 23);
+            this.buttonMK60EC1Calculate.TabIndex = 30;
+            this.buttonMK60EC1Calculate.Text = "Calculate";
+            this.buttonMK60EC1Calculate.UseVisualStyleBackColor = true;
+            this.buttonMK60EC1Calculate.Click += new System.EventHandler(this.buttonMK60EC1Calculate_Click);
+            // 
+            // textMK60EC1Coding
+            // 
+            this.textMK60EC1Coding.Location = new System.Drawing.Point(87, 332);
+            this.textMK60EC1Coding.Name = "textMK60EC1Coding";
+            this.textMK60EC1Coding.ReadOnly = true;
+            this.textMK60EC1Coding.Size = new System.Drawing.Size(459, 20);
+            this.textMK60EC1Coding.TabIndex = 31;
+            // 
             // Dialog
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -202,6 +647,8 @@ namespace VAG_ABS_ESP_Calculator
             this.tabMK20.PerformLayout();
             this.tabMK70.ResumeLayout(false);
             this.tabMK70.PerformLayout();
+            this.tabMK60EC1.ResumeLayout(false);
+            this.tabMK60EC1.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -221,5 +668,38 @@ namespace VAG_ABS_ESP_Calculator
         private System.Windows.Forms.CheckBox checkMK70StandardSuspension;
         private System.Windows.Forms.Button buttonMK70Calculate;
         private System.Windows.Forms.TextBox textMK70Coding;
+        private System.Windows.Forms.TabPage tabMK60EC1;
+        private System.Windows.Forms.Label labelMK60EC1VIN;
+        private System.Windows.Forms.TextBox textMK60EC1VIN;
+        private System.Windows.Forms.Label labelMK60EC1CarType;
+        private System.Windows.Forms.ComboBox comboMK60EC1CarType;
+        private System.Windows.Forms.Label labelMK60EC1HandDrive;
+        private System.Windows.Forms.ComboBox comboMK60EC1HandDrive;
+        private System.Windows.Forms.Label labelMK60EC1VUTSize;
+        private System.Windows.Forms.ComboBox comboMK60EC1VUTSize;
+        private System.Windows.Forms.Label labelMK60EC1Brake;
+        private System.Windows.Forms.ComboBox comboMK60EC1Brake;
+        private System.Windows.Forms.Label labelMK60EC1SensorConfig;
+        private System.Windows.Forms.ComboBox comboMK60EC1SensorConfig;
+        private System.Windows.Forms.Label labelMK60EC1ABSSensor;
+        private System.Windows.Forms.ComboBox comboMK60EC1ABSSensor;
+        private System.Windows.Forms.Label labelMK60EC1ESCButton;
+        private System.Windows.Forms.ComboBox comboMK60EC1ESCButton;
+        private System.Windows.Forms.Label labelMK60EC1Transmission;
+        private System.Windows.Forms.ComboBox comboMK60EC1Transmission;
+        private System.Windows.Forms.Label labelMK60EC1Engine;
+        private System.Windows.Forms.ComboBox comboMK60EC1Engine;
+        private System.Windows.Forms.Label labelMK60EC1CodingType;
+        private System.Windows.Forms.ComboBox comboMK60EC1CodingType;
+        private System.Windows.Forms.CheckBox checkMK60EC1DiagTC;
+        private System.Windows.Forms.CheckBox checkMK60EC1ROP;
+        private System.Windows.Forms.CheckBox checkMK60EC1PLA;
+        private System.Windows.Forms.CheckBox checkMK60EC1RDKS;
+        private System.Windows.Forms.CheckBox checkMK60EC1XDS;
+        private System.Windows.Forms.CheckBox checkMK60EC1ACC1;
+        private System.Windows.Forms.CheckBox checkMK60EC1ACC2;
+        private System.Windows.Forms.CheckBox checkMK60EC1HHC;
+        private System.Windows.Forms.Button buttonMK60EC1Calculate;
+        private System.Windows.Forms.TextBox textMK60EC1Coding;
     }
 }

@@ -11,6 +11,18 @@ namespace VAG_ABS_ESP_Calculator
 
             comboMK20Model.SelectedIndex = 0;
             comboMK70Model.SelectedIndex = 0;
+
+            textMK60EC1VIN.Text = mk60ec1.values.vin;
+            comboMK60EC1CarType.SelectedIndex = 0;
+            comboMK60EC1HandDrive.SelectedIndex = 0;
+            comboMK60EC1VUTSize.SelectedIndex = 0;
+            comboMK60EC1Brake.SelectedIndex = 0;
+            comboMK60EC1SensorConfig.SelectedIndex = 0;
+            comboMK60EC1ABSSensor.SelectedIndex = 0;
+            comboMK60EC1ESCButton.SelectedIndex = 0;
+            comboMK60EC1Transmission.SelectedIndex = 0;
+            comboMK60EC1Engine.SelectedIndex = 0;
+            comboMK60EC1CodingType.SelectedIndex = 0;
         }
 
         private void buttonMK20Calculate_Click(object sender, EventArgs e)
@@ -21,6 +33,30 @@ namespace VAG_ABS_ESP_Calculator
         private void buttonMK70Calculate_Click(object sender, EventArgs e)
         {
             textMK70Coding.Text = mk70.Get(comboMK70Model.SelectedIndex, checkMK70TPMS.Checked, checkMK70StandardSuspension.Checked);
+        }
+
+        private void buttonMK60EC1Calculate_Click(object sender, EventArgs e)
+        {
+            mk60ec1.values.vin = textMK60EC1VIN.Text;
+            mk60ec1.values.cartype = comboMK60EC1CarType.SelectedIndex;
+            mk60ec1.values.hdrive = comboMK60EC1HandDrive.SelectedIndex;
+            mk60ec1.values.vutsize = comboMK60EC1VUTSize.SelectedIndex;
+            mk60ec1.values.brake = comboMK60EC1Brake.SelectedIndex;
+            mk60ec1.values.sensorconfig = comboMK60EC1SensorConfig.SelectedIndex;
+            mk60ec1.values.sensorabs = comboMK60EC1ABSSensor.SelectedIndex;
+            mk60ec1.values.escbutton = comboMK60EC1ESCButton.SelectedIndex;
+            mk60ec1.values.transmission = comboMK60EC1Transmission.SelectedIndex;
+            mk60ec1.values.engine = comboMK60EC1Engine.SelectedIndex;
+            mk60ec1.values.codingtype = comboMK60EC1CodingType.SelectedIndex;
+            mk60ec1.values.diagtc = Convert.ToInt32(checkMK60EC1DiagTC.Checked);
+            mk60ec1.values.rop = Convert.ToInt32(checkMK60EC1ROP.Checked);
+            mk60ec1.values.pla = Convert.ToInt32(checkMK60EC1PLA.Checked);
+            mk60ec1.values.rdks = Convert.ToInt32(checkMK60EC1RDKS.Checked);
+            mk60ec1.values.xds = Convert.ToInt32(checkMK60EC1XDS.Checked);
+            mk60ec1.values.acc1 = Convert.ToInt32(checkMK60EC1ACC1.Checked);
+            mk60ec1.values.acc2 = Convert.ToInt32(checkMK60EC1ACC2.Checked);
+            mk60ec1.values.hhc = Convert.ToInt32(checkMK60EC1HHC.Checked);
+            textMK60EC1Coding.Text = mk60ec1.values.GetCoding();
         }
     }
 }

@@ -49,5 +49,33 @@ namespace VAG_ABS_ESP_Calculator.Tests
                 Assert.Equal("0000001", Calculate(dialog, "MK70"));
             }
         }
+
+        [Fact]
+        public void MK60EC1ShowsTheCodingOfVinAndOptions()
+        {
+            using (Dialog dialog = new Dialog())
+            {
+                dialog.Show();
+                Find<TextBox>(dialog, "textMK60EC1VIN").Text = "XW8ZZZ1KZ9P054321";
+                Find<ComboBox>(dialog, "comboMK60EC1CarType").SelectedIndex = 8;
+                Find<ComboBox>(dialog, "comboMK60EC1VUTSize").SelectedIndex = 1;
+                Find<ComboBox>(dialog, "comboMK60EC1Brake").SelectedIndex = 3;
+                Find<ComboBox>(dialog, "comboMK60EC1SensorConfig").SelectedIndex = 4;
+                Find<ComboBox>(dialog, "comboMK60EC1Engine").SelectedIndex = 3;
+                Find<ComboBox>(dialog, "comboMK60EC1Transmission").SelectedIndex = 1;
+                Find<ComboBox>(dialog, "comboMK60EC1ESCButton").SelectedIndex = 2;
+                Find<ComboBox>(dialog, "comboMK60EC1CodingType").SelectedIndex = 1;
+                Find<ComboBox>(dialog, "comboMK60EC1ABSSensor").SelectedIndex = 2;
+                Find<CheckBox>(dialog, "checkMK60EC1DiagTC").Checked = true;
+                Find<CheckBox>(dialog, "checkMK60EC1ROP").Checked = true;
+                Find<CheckBox>(dialog, "checkMK60EC1ACC2").Checked = true;
+                Find<CheckBox>(dialog, "checkMK60EC1RDKS").Checked = true;
+                Find<CheckBox>(dialog, "checkMK60EC1HHC").Checked = true;
+                Find<CheckBox>(dialog, "checkMK60EC1XDS").Checked = true;
+                Find<CheckBox>(dialog, "checkMK60EC1PLA").Checked = true;
+
+                Assert.Equal("953B600D192701FEa90E06E6981A804395fd55", Calculate(dialog, "MK60EC1"));
+            }
+        }
     }
 }

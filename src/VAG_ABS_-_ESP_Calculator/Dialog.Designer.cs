@@ -74,10 +74,45 @@ namespace VAG_ABS_ESP_Calculator
             this.checkMK60EC1HHC = new System.Windows.Forms.CheckBox();
             this.buttonMK60EC1Calculate = new System.Windows.Forms.Button();
             this.textMK60EC1Coding = new System.Windows.Forms.TextBox();
+            this.tabTRW460 = new System.Windows.Forms.TabPage();
+            this.labelTRW460VIN = new System.Windows.Forms.Label();
+            this.textTRW460VIN = new System.Windows.Forms.TextBox();
+            this.labelTRW460Type = new System.Windows.Forms.Label();
+            this.comboTRW460Type = new System.Windows.Forms.ComboBox();
+            this.labelTRW460BrakeType = new System.Windows.Forms.Label();
+            this.comboTRW460BrakeType = new System.Windows.Forms.ComboBox();
+            this.labelTRW460EDS = new System.Windows.Forms.Label();
+            this.comboTRW460EDS = new System.Windows.Forms.ComboBox();
+            this.labelTRW460Engine = new System.Windows.Forms.Label();
+            this.comboTRW460Engine = new System.Windows.Forms.ComboBox();
+            this.labelTRW460Shifting = new System.Windows.Forms.Label();
+            this.comboTRW460Shifting = new System.Windows.Forms.ComboBox();
+            this.labelTRW460Subtype = new System.Windows.Forms.Label();
+            this.comboTRW460Subtype = new System.Windows.Forms.ComboBox();
+            this.labelTRW460Subtype2 = new System.Windows.Forms.Label();
+            this.comboTRW460Subtype2 = new System.Windows.Forms.ComboBox();
+            this.labelTRW460HandDrive = new System.Windows.Forms.Label();
+            this.comboTRW460HandDrive = new System.Windows.Forms.ComboBox();
+            this.checkTRW460StartStop = new System.Windows.Forms.CheckBox();
+            this.checkTRW460DSR = new System.Windows.Forms.CheckBox();
+            this.checkTRW460BadRoad = new System.Windows.Forms.CheckBox();
+            this.buttonTRW460Calculate = new System.Windows.Forms.Button();
+            this.textTRW460Coding = new System.Windows.Forms.TextBox();
+            this.tabBosch829 = new System.Windows.Forms.TabPage();
+            this.labelBosch829VIN = new System.Windows.Forms.Label();
+            this.textBosch829VIN = new System.Windows.Forms.TextBox();
+            this.labelBosch829Model = new System.Windows.Forms.Label();
+            this.comboBosch829Model = new System.Windows.Forms.ComboBox();
+            this.labelBosch829HandDrive = new System.Windows.Forms.Label();
+            this.comboBosch829HandDrive = new System.Windows.Forms.ComboBox();
+            this.buttonBosch829Calculate = new System.Windows.Forms.Button();
+            this.textBosch829Coding = new System.Windows.Forms.TextBox();
             this.tabControl.SuspendLayout();
             this.tabMK20.SuspendLayout();
             this.tabMK70.SuspendLayout();
             this.tabMK60EC1.SuspendLayout();
+            this.tabTRW460.SuspendLayout();
+            this.tabBosch829.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabControl
@@ -85,6 +120,8 @@ namespace VAG_ABS_ESP_Calculator
             this.tabControl.Controls.Add(this.tabMK20);
             this.tabControl.Controls.Add(this.tabMK70);
             this.tabControl.Controls.Add(this.tabMK60EC1);
+            this.tabControl.Controls.Add(this.tabTRW460);
+            this.tabControl.Controls.Add(this.tabBosch829);
             this.tabControl.Location = new System.Drawing.Point(12, 12);
             this.tabControl.Name = "tabControl";
             this.tabControl.SelectedIndex = 0;
@@ -634,6 +671,383 @@ namespace VAG_ABS_ESP_Calculator
             this.textMK60EC1Coding.Size = new System.Drawing.Size(459, 20);
             this.textMK60EC1Coding.TabIndex = 31;
             // 
+            // tabTRW460
+            // 
+            this.tabTRW460.Controls.Add(this.textTRW460Coding);
+            this.tabTRW460.Controls.Add(this.buttonTRW460Calculate);
+            this.tabTRW460.Controls.Add(this.checkTRW460BadRoad);
+            this.tabTRW460.Controls.Add(this.checkTRW460DSR);
+            this.tabTRW460.Controls.Add(this.checkTRW460StartStop);
+            this.tabTRW460.Controls.Add(this.comboTRW460HandDrive);
+            this.tabTRW460.Controls.Add(this.labelTRW460HandDrive);
+            this.tabTRW460.Controls.Add(this.comboTRW460Subtype2);
+            this.tabTRW460.Controls.Add(this.labelTRW460Subtype2);
+            this.tabTRW460.Controls.Add(this.comboTRW460Subtype);
+            this.tabTRW460.Controls.Add(this.labelTRW460Subtype);
+            this.tabTRW460.Controls.Add(this.comboTRW460Shifting);
+            this.tabTRW460.Controls.Add(this.labelTRW460Shifting);
+            this.tabTRW460.Controls.Add(this.comboTRW460Engine);
+            this.tabTRW460.Controls.Add(this.labelTRW460Engine);
+            this.tabTRW460.Controls.Add(this.comboTRW460EDS);
+            this.tabTRW460.Controls.Add(this.labelTRW460EDS);
+            this.tabTRW460.Controls.Add(this.comboTRW460BrakeType);
+            this.tabTRW460.Controls.Add(this.labelTRW460BrakeType);
+            this.tabTRW460.Controls.Add(this.comboTRW460Type);
+            this.tabTRW460.Controls.Add(this.labelTRW460Type);
+            this.tabTRW460.Controls.Add(this.textTRW460VIN);
+            this.tabTRW460.Controls.Add(this.labelTRW460VIN);
+            this.tabTRW460.Location = new System.Drawing.Point(4, 22);
+            this.tabTRW460.Name = "tabTRW460";
+            this.tabTRW460.Padding = new System.Windows.Forms.Padding(3);
+            this.tabTRW460.Size = new System.Drawing.Size(552, 361);
+            this.tabTRW460.TabIndex = 3;
+            this.tabTRW460.Text = "TRW 4.6.0";
+            this.tabTRW460.UseVisualStyleBackColor = true;
+            // 
+            // labelTRW460VIN
+            // 
+            this.labelTRW460VIN.AutoSize = true;
+            this.labelTRW460VIN.Location = new System.Drawing.Point(6, 12);
+            this.labelTRW460VIN.Name = "labelTRW460VIN";
+            this.labelTRW460VIN.Size = new System.Drawing.Size(20, 13);
+            this.labelTRW460VIN.TabIndex = 0;
+            this.labelTRW460VIN.Text = "VIN";
+            // 
+            // textTRW460VIN
+            // 
+            this.textTRW460VIN.Location = new System.Drawing.Point(110, 9);
+            this.textTRW460VIN.MaxLength = 17;
+            this.textTRW460VIN.Name = "textTRW460VIN";
+            this.textTRW460VIN.Size = new System.Drawing.Size(180, 20);
+            this.textTRW460VIN.TabIndex = 1;
+            // 
+            // labelTRW460Type
+            // 
+            this.labelTRW460Type.AutoSize = true;
+            this.labelTRW460Type.Location = new System.Drawing.Point(6, 39);
+            this.labelTRW460Type.Name = "labelTRW460Type";
+            this.labelTRW460Type.Size = new System.Drawing.Size(26, 13);
+            this.labelTRW460Type.TabIndex = 2;
+            this.labelTRW460Type.Text = "Type";
+            // 
+            // comboTRW460Type
+            // 
+            this.comboTRW460Type.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboTRW460Type.FormattingEnabled = true;
+            this.comboTRW460Type.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2"});
+            this.comboTRW460Type.Location = new System.Drawing.Point(110, 36);
+            this.comboTRW460Type.Name = "comboTRW460Type";
+            this.comboTRW460Type.Size = new System.Drawing.Size(180, 21);
+            this.comboTRW460Type.TabIndex = 3;
+            // 
+            // labelTRW460BrakeType
+            // 
+            this.labelTRW460BrakeType.AutoSize = true;
+            this.labelTRW460BrakeType.Location = new System.Drawing.Point(6, 66);
+            this.labelTRW460BrakeType.Name = "labelTRW460BrakeType";
+            this.labelTRW460BrakeType.Size = new System.Drawing.Size(62, 13);
+            this.labelTRW460BrakeType.TabIndex = 4;
+            this.labelTRW460BrakeType.Text = "Brake type";
+            // 
+            // comboTRW460BrakeType
+            // 
+            this.comboTRW460BrakeType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboTRW460BrakeType.FormattingEnabled = true;
+            this.comboTRW460BrakeType.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3"});
+            this.comboTRW460BrakeType.Location = new System.Drawing.Point(110, 63);
+            this.comboTRW460BrakeType.Name = "comboTRW460BrakeType";
+            this.comboTRW460BrakeType.Size = new System.Drawing.Size(180, 21);
+            this.comboTRW460BrakeType.TabIndex = 5;
+            // 
+            // labelTRW460EDS
+            // 
+            this.labelTRW460EDS.AutoSize = true;
+            this.labelTRW460EDS.Location = new System.Drawing.Point(6, 93);
+            this.labelTRW460EDS.Name = "labelTRW460EDS";
+            this.labelTRW460EDS.Size = new System.Drawing.Size(20, 13);
+            this.labelTRW460EDS.TabIndex = 6;
+            this.labelTRW460EDS.Text = "EDS";
+            // 
+            // comboTRW460EDS
+            // 
+            this.comboTRW460EDS.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboTRW460EDS.FormattingEnabled = true;
+            this.comboTRW460EDS.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4"});
+            this.comboTRW460EDS.Location = new System.Drawing.Point(110, 90);
+            this.comboTRW460EDS.Name = "comboTRW460EDS";
+            this.comboTRW460EDS.Size = new System.Drawing.Size(180, 21);
+            this.comboTRW460EDS.TabIndex = 7;
+            // 
+            // labelTRW460Engine
+            // 
+            this.labelTRW460Engine.AutoSize = true;
+            this.labelTRW460Engine.Location = new System.Drawing.Point(6, 120);
+            this.labelTRW460Engine.Name = "labelTRW460Engine";
+            this.labelTRW460Engine.Size = new System.Drawing.Size(38, 13);
+            this.labelTRW460Engine.TabIndex = 8;
+            this.labelTRW460Engine.Text = "Engine";
+            // 
+            // comboTRW460Engine
+            // 
+            this.comboTRW460Engine.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboTRW460Engine.FormattingEnabled = true;
+            this.comboTRW460Engine.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2"});
+            this.comboTRW460Engine.Location = new System.Drawing.Point(110, 117);
+            this.comboTRW460Engine.Name = "comboTRW460Engine";
+            this.comboTRW460Engine.Size = new System.Drawing.Size(180, 21);
+            this.comboTRW460Engine.TabIndex = 9;
+            // 
+            // labelTRW460Shifting
+            // 
+            this.labelTRW460Shifting.AutoSize = true;
+            this.labelTRW460Shifting.Location = new System.Drawing.Point(6, 147);
+            this.labelTRW460Shifting.Name = "labelTRW460Shifting";
+            this.labelTRW460Shifting.Size = new System.Drawing.Size(50, 13);
+            this.labelTRW460Shifting.TabIndex = 10;
+            this.labelTRW460Shifting.Text = "Shifting";
+            // 
+            // comboTRW460Shifting
+            // 
+            this.comboTRW460Shifting.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboTRW460Shifting.FormattingEnabled = true;
+            this.comboTRW460Shifting.Items.AddRange(new object[] {
+            "0",
+            "1"});
+            this.comboTRW460Shifting.Location = new System.Drawing.Point(110, 144);
+            this.comboTRW460Shifting.Name = "comboTRW460Shifting";
+            this.comboTRW460Shifting.Size = new System.Drawing.Size(180, 21);
+            this.comboTRW460Shifting.TabIndex = 11;
+            // 
+            // labelTRW460Subtype
+            // 
+            this.labelTRW460Subtype.AutoSize = true;
+            this.labelTRW460Subtype.Location = new System.Drawing.Point(6, 174);
+            this.labelTRW460Subtype.Name = "labelTRW460Subtype";
+            this.labelTRW460Subtype.Size = new System.Drawing.Size(44, 13);
+            this.labelTRW460Subtype.TabIndex = 12;
+            this.labelTRW460Subtype.Text = "Subtype";
+            // 
+            // comboTRW460Subtype
+            // 
+            this.comboTRW460Subtype.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboTRW460Subtype.FormattingEnabled = true;
+            this.comboTRW460Subtype.Items.AddRange(new object[] {
+            "0",
+            "1"});
+            this.comboTRW460Subtype.Location = new System.Drawing.Point(110, 171);
+            this.comboTRW460Subtype.Name = "comboTRW460Subtype";
+            this.comboTRW460Subtype.Size = new System.Drawing.Size(180, 21);
+            this.comboTRW460Subtype.TabIndex = 13;
+            // 
+            // labelTRW460Subtype2
+            // 
+            this.labelTRW460Subtype2.AutoSize = true;
+            this.labelTRW460Subtype2.Location = new System.Drawing.Point(6, 201);
+            this.labelTRW460Subtype2.Name = "labelTRW460Subtype2";
+            this.labelTRW460Subtype2.Size = new System.Drawing.Size(56, 13);
+            this.labelTRW460Subtype2.TabIndex = 14;
+            this.labelTRW460Subtype2.Text = "Subtype 2";
+            // 
+            // comboTRW460Subtype2
+            // 
+            this.comboTRW460Subtype2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboTRW460Subtype2.FormattingEnabled = true;
+            this.comboTRW460Subtype2.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3"});
+            this.comboTRW460Subtype2.Location = new System.Drawing.Point(110, 198);
+            this.comboTRW460Subtype2.Name = "comboTRW460Subtype2";
+            this.comboTRW460Subtype2.Size = new System.Drawing.Size(180, 21);
+            this.comboTRW460Subtype2.TabIndex = 15;
+            // 
+            // labelTRW460HandDrive
+            // 
+            this.labelTRW460HandDrive.AutoSize = true;
+            this.labelTRW460HandDrive.Location = new System.Drawing.Point(6, 228);
+            this.labelTRW460HandDrive.Name = "labelTRW460HandDrive";
+            this.labelTRW460HandDrive.Size = new System.Drawing.Size(62, 13);
+            this.labelTRW460HandDrive.TabIndex = 16;
+            this.labelTRW460HandDrive.Text = "Hand drive";
+            // 
+            // comboTRW460HandDrive
+            // 
+            this.comboTRW460HandDrive.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboTRW460HandDrive.FormattingEnabled = true;
+            this.comboTRW460HandDrive.Items.AddRange(new object[] {
+            "LHD",
+            "RHD"});
+            this.comboTRW460HandDrive.Location = new System.Drawing.Point(110, 225);
+            this.comboTRW460HandDrive.Name = "comboTRW460HandDrive";
+            this.comboTRW460HandDrive.Size = new System.Drawing.Size(180, 21);
+            this.comboTRW460HandDrive.TabIndex = 17;
+            // 
+            // checkTRW460StartStop
+            // 
+            this.checkTRW460StartStop.AutoSize = true;
+            this.checkTRW460StartStop.Location = new System.Drawing.Point(320, 11);
+            this.checkTRW460StartStop.Name = "checkTRW460StartStop";
+            this.checkTRW460StartStop.Size = new System.Drawing.Size(84, 17);
+            this.checkTRW460StartStop.TabIndex = 18;
+            this.checkTRW460StartStop.Text = "Start/Stop";
+            this.checkTRW460StartStop.UseVisualStyleBackColor = true;
+            // 
+            // checkTRW460DSR
+            // 
+            this.checkTRW460DSR.AutoSize = true;
+            this.checkTRW460DSR.Location = new System.Drawing.Point(320, 34);
+            this.checkTRW460DSR.Name = "checkTRW460DSR";
+            this.checkTRW460DSR.Size = new System.Drawing.Size(42, 17);
+            this.checkTRW460DSR.TabIndex = 19;
+            this.checkTRW460DSR.Text = "DSR";
+            this.checkTRW460DSR.UseVisualStyleBackColor = true;
+            // 
+            // checkTRW460BadRoad
+            // 
+            this.checkTRW460BadRoad.AutoSize = true;
+            this.checkTRW460BadRoad.Checked = true;
+            this.checkTRW460BadRoad.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkTRW460BadRoad.Location = new System.Drawing.Point(320, 57);
+            this.checkTRW460BadRoad.Name = "checkTRW460BadRoad";
+            this.checkTRW460BadRoad.Size = new System.Drawing.Size(72, 17);
+            this.checkTRW460BadRoad.TabIndex = 20;
+            this.checkTRW460BadRoad.Text = "Bad road";
+            this.checkTRW460BadRoad.UseVisualStyleBackColor = true;
+            // 
+            // buttonTRW460Calculate
+            // 
+            this.buttonTRW460Calculate.Location = new System.Drawing.Point(6, 330);
+            this.buttonTRW460Calculate.Name = "buttonTRW460Calculate";
+            this.buttonTRW460Calculate.Size = new System.Drawing.Size(75, 23);
+            this.buttonTRW460Calculate.TabIndex = 21;
+            this.buttonTRW460Calculate.Text = "Calculate";
+            this.buttonTRW460Calculate.UseVisualStyleBackColor = true;
+            this.buttonTRW460Calculate.Click += new System.EventHandler(this.buttonTRW460Calculate_Click);
+            // 
+            // textTRW460Coding
+            // 
+            this.textTRW460Coding.Location = new System.Drawing.Point(87, 332);
+            this.textTRW460Coding.Name = "textTRW460Coding";
+            this.textTRW460Coding.ReadOnly = true;
+            this.textTRW460Coding.Size = new System.Drawing.Size(459, 20);
+            this.textTRW460Coding.TabIndex = 22;
+            // 
+            // tabBosch829
+            // 
+            this.tabBosch829.Controls.Add(this.textBosch829Coding);
+            this.tabBosch829.Controls.Add(this.buttonBosch829Calculate);
+            this.tabBosch829.Controls.Add(this.comboBosch829HandDrive);
+            this.tabBosch829.Controls.Add(this.labelBosch829HandDrive);
+            this.tabBosch829.Controls.Add(this.comboBosch829Model);
+            this.tabBosch829.Controls.Add(this.labelBosch829Model);
+            this.tabBosch829.Controls.Add(this.textBosch829VIN);
+            this.tabBosch829.Controls.Add(this.labelBosch829VIN);
+            this.tabBosch829.Location = new System.Drawing.Point(4, 22);
+            this.tabBosch829.Name = "tabBosch829";
+            this.tabBosch829.Padding = new System.Windows.Forms.Padding(3);
+            this.tabBosch829.Size = new System.Drawing.Size(552, 361);
+            this.tabBosch829.TabIndex = 4;
+            this.tabBosch829.Text = "Bosch 8.2.9";
+            this.tabBosch829.UseVisualStyleBackColor = true;
+            // 
+            // labelBosch829VIN
+            // 
+            this.labelBosch829VIN.AutoSize = true;
+            this.labelBosch829VIN.Location = new System.Drawing.Point(6, 12);
+            this.labelBosch829VIN.Name = "labelBosch829VIN";
+            this.labelBosch829VIN.Size = new System.Drawing.Size(20, 13);
+            this.labelBosch829VIN.TabIndex = 0;
+            this.labelBosch829VIN.Text = "VIN";
+            // 
+            // textBosch829VIN
+            // 
+            this.textBosch829VIN.Location = new System.Drawing.Point(110, 9);
+            this.textBosch829VIN.MaxLength = 17;
+            this.textBosch829VIN.Name = "textBosch829VIN";
+            this.textBosch829VIN.Size = new System.Drawing.Size(180, 20);
+            this.textBosch829VIN.TabIndex = 1;
+            // 
+            // labelBosch829Model
+            // 
+            this.labelBosch829Model.AutoSize = true;
+            this.labelBosch829Model.Location = new System.Drawing.Point(6, 39);
+            this.labelBosch829Model.Name = "labelBosch829Model";
+            this.labelBosch829Model.Size = new System.Drawing.Size(32, 13);
+            this.labelBosch829Model.TabIndex = 2;
+            this.labelBosch829Model.Text = "Model";
+            // 
+            // comboBosch829Model
+            // 
+            this.comboBosch829Model.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBosch829Model.FormattingEnabled = true;
+            this.comboBosch829Model.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6"});
+            this.comboBosch829Model.Location = new System.Drawing.Point(110, 36);
+            this.comboBosch829Model.Name = "comboBosch829Model";
+            this.comboBosch829Model.Size = new System.Drawing.Size(180, 21);
+            this.comboBosch829Model.TabIndex = 3;
+            // 
+            // labelBosch829HandDrive
+            // 
+            this.labelBosch829HandDrive.AutoSize = true;
+            this.labelBosch829HandDrive.Location = new System.Drawing.Point(6, 66);
+            this.labelBosch829HandDrive.Name = "labelBosch829HandDrive";
+            this.labelBosch829HandDrive.Size = new System.Drawing.Size(62, 13);
+            this.labelBosch829HandDrive.TabIndex = 4;
+            this.labelBosch829HandDrive.Text = "Hand drive";
+            // 
+            // comboBosch829HandDrive
+            // 
+            this.comboBosch829HandDrive.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBosch829HandDrive.FormattingEnabled = true;
+            this.comboBosch829HandDrive.Items.AddRange(new object[] {
+            "LHD",
+            "RHD"});
+            this.comboBosch829HandDrive.Location = new System.Drawing.Point(110, 63);
+            this.comboBosch829HandDrive.Name = "comboBosch829HandDrive";
+            this.comboBosch829HandDrive.Size = new System.Drawing.Size(180, 21);
+            this.comboBosch829HandDrive.TabIndex = 5;
+            // 
+            // buttonBosch829Calculate
+            // 
+            this.buttonBosch829Calculate.Location = new System.Drawing.Point(6, 330);
+            this.buttonBosch829Calculate.Name = "buttonBosch829Calculate";
+            this.buttonBosch829Calculate.Size = new System.Drawing.Size(75, 23);
+            this.buttonBosch829Calculate.TabIndex = 6;
+            this.buttonBosch829Calculate.Text = "Calculate";
+            this.buttonBosch829Calculate.UseVisualStyleBackColor = true;
+            this.buttonBosch829Calculate.Click += new System.EventHandler(this.buttonBosch829Calculate_Click);
+            // 
+            // textBosch829Coding
+            // 
+            this.textBosch829Coding.Location = new System.Drawing.Point(87, 332);
+            this.textBosch829Coding.Name = "textBosch829Coding";
+            this.textBosch829Coding.ReadOnly = true;
+            this.textBosch829Coding.Size = new System.Drawing.Size(459, 20);
+            this.textBosch829Coding.TabIndex = 7;
+            // 
             // Dialog
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -649,6 +1063,10 @@ namespace VAG_ABS_ESP_Calculator
             this.tabMK70.PerformLayout();
             this.tabMK60EC1.ResumeLayout(false);
             this.tabMK60EC1.PerformLayout();
+            this.tabTRW460.ResumeLayout(false);
+            this.tabTRW460.PerformLayout();
+            this.tabBosch829.ResumeLayout(false);
+            this.tabBosch829.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -701,5 +1119,38 @@ namespace VAG_ABS_ESP_Calculator
         private System.Windows.Forms.CheckBox checkMK60EC1HHC;
         private System.Windows.Forms.Button buttonMK60EC1Calculate;
         private System.Windows.Forms.TextBox textMK60EC1Coding;
+        private System.Windows.Forms.TabPage tabTRW460;
+        private System.Windows.Forms.Label labelTRW460VIN;
+        private System.Windows.Forms.TextBox textTRW460VIN;
+        private System.Windows.Forms.Label labelTRW460Type;
+        private System.Windows.Forms.ComboBox comboTRW460Type;
+        private System.Windows.Forms.Label labelTRW460BrakeType;
+        private System.Windows.Forms.ComboBox comboTRW460BrakeType;
+        private System.Windows.Forms.Label labelTRW460EDS;
+        private System.Windows.Forms.ComboBox comboTRW460EDS;
+        private System.Windows.Forms.Label labelTRW460Engine;
+        private System.Windows.Forms.ComboBox comboTRW460Engine;
+        private System.Windows.Forms.Label labelTRW460Shifting;
+        private System.Windows.Forms.ComboBox comboTRW460Shifting;
+        private System.Windows.Forms.Label labelTRW460Subtype;
+        private System.Windows.Forms.ComboBox comboTRW460Subtype;
+        private System.Windows.Forms.Label labelTRW460Subtype2;
+        private System.Windows.Forms.ComboBox comboTRW460Subtype2;
+        private System.Windows.Forms.Label labelTRW460HandDrive;
+        private System.Windows.Forms.ComboBox comboTRW460HandDrive;
+        private System.Windows.Forms.CheckBox checkTRW460StartStop;
+        private System.Windows.Forms.CheckBox checkTRW460DSR;
+        private System.Windows.Forms.CheckBox checkTRW460BadRoad;
+        private System.Windows.Forms.Button buttonTRW460Calculate;
+        private System.Windows.Forms.TextBox textTRW460Coding;
+        private System.Windows.Forms.TabPage tabBosch829;
+        private System.Windows.Forms.Label labelBosch829VIN;
+        private System.Windows.Forms.TextBox textBosch829VIN;
+        private System.Windows.Forms.Label labelBosch829Model;
+        private System.Windows.Forms.ComboBox comboBosch829Model;
+        private System.Windows.Forms.Label labelBosch829HandDrive;
+        private System.Windows.Forms.ComboBox comboBosch829HandDrive;
+        private System.Windows.Forms.Button buttonBosch829Calculate;
+        private System.Windows.Forms.TextBox textBosch829Coding;
     }
 }

@@ -8,7 +8,10 @@ namespace VAG_ABS_ESP_Calculator.Tests
         public void VinOfOtherThan17CharactersGivesAnEmptyCoding()
         {
             mk60ec1.values.vin = "XW8ZZZ1KZ9P05432";
+            trw460.values.vin = "XW8ZZZ1KZ9P05432";
+
             Assert.Equal("", mk60ec1.values.GetCoding());
+            Assert.Equal("", trw460.values.GetCoding());
         }
 
         [Fact]
@@ -22,6 +25,42 @@ namespace VAG_ABS_ESP_Calculator.Tests
 
             Assert.Equal(36, withoutSensor.Length);
             Assert.Equal(withoutSensor + "F0", mk60ec1.values.GetCoding());
+        }
+
+        [Fact]
+        public void TRW460Byte12IsByte4WithItsBitsReversed()
+        {
+            trw460.values.vin = "XW8ZZZ1KZ9P054321";
+            for (int badroad = 0; badroad < 2; badroad++)
+            {
+                for (int shifting = 0; shifting < 2; shifting++)
+                {
+                    trw460.values.badroad = badroad;
+                    trw460.values.shifting = shifting;
+                    string coding = trw460.values.GetCoding();
+
+                    Assert.Equal(Utils.ByteReversing(coding.Substring(8, 2)), coding.Substring(24, 2), ignoreCase: true);
+                }
+            }
+        }
+
+        [Fact]
+        public void TRW460Subtype2CountsOnlyWhenTheSubtypeIs1()
+        {
+            trw460.values.vin = "XW8ZZZ1KZ9P054321";
+            trw460.values.subtype = 0;
+            trw460.values.subtype2 = 0;
+            string subtype0 = trw460.values.GetCoding();
+            trw460.values.subtype2 = 3;
+
+            Assert.Equal(subtype0, trw460.values.GetCoding());
+
+            trw460.values.subtype = 1;
+            trw460.values.subtype2 = 0;
+            string subtype1 = trw460.values.GetCoding();
+            trw460.values.subtype2 = 3;
+
+            Assert.NotEqual(subtype1, trw460.values.GetCoding());
         }
     }
 }

@@ -77,5 +77,42 @@ namespace VAG_ABS_ESP_Calculator.Tests
                 Assert.Equal("953B600D192701FEa90E06E6981A804395fd55", Calculate(dialog, "MK60EC1"));
             }
         }
+
+        [Fact]
+        public void TRW460ShowsTheCodingOfVinAndOptions()
+        {
+            using (Dialog dialog = new Dialog())
+            {
+                dialog.Show();
+                Find<TextBox>(dialog, "textTRW460VIN").Text = "XW8ZZZ1KZ9P054321";
+                Find<ComboBox>(dialog, "comboTRW460Type").SelectedIndex = 2;
+                Find<ComboBox>(dialog, "comboTRW460BrakeType").SelectedIndex = 1;
+                Find<ComboBox>(dialog, "comboTRW460Shifting").SelectedIndex = 1;
+                Find<ComboBox>(dialog, "comboTRW460Subtype").SelectedIndex = 1;
+                Find<ComboBox>(dialog, "comboTRW460Subtype2").SelectedIndex = 3;
+                Find<ComboBox>(dialog, "comboTRW460HandDrive").SelectedIndex = 1;
+                Find<ComboBox>(dialog, "comboTRW460Engine").SelectedIndex = 2;
+                Find<ComboBox>(dialog, "comboTRW460EDS").SelectedIndex = 4;
+                Find<CheckBox>(dialog, "checkTRW460BadRoad").Checked = false;
+                Find<CheckBox>(dialog, "checkTRW460DSR").Checked = true;
+                Find<CheckBox>(dialog, "checkTRW460StartStop").Checked = true;
+
+                Assert.Equal("43CC287811B200F5C2FD14F788AA00A66F0B00", Calculate(dialog, "TRW460"));
+            }
+        }
+
+        [Fact]
+        public void Bosch829ShowsTheCodingOfModelAndHandDrive()
+        {
+            using (Dialog dialog = new Dialog())
+            {
+                dialog.Show();
+                Find<TextBox>(dialog, "textBosch829VIN").Text = "XW8ZZZ1KZ9P054321";
+                Find<ComboBox>(dialog, "comboBosch829Model").SelectedIndex = 6;
+                Find<ComboBox>(dialog, "comboBosch829HandDrive").SelectedIndex = 1;
+
+                Assert.Equal("63" + new string('X', 50), Calculate(dialog, "Bosch829"));
+            }
+        }
     }
 }

@@ -62,6 +62,7 @@ namespace VAG_ABS_ESP_Calculator.mk60ec1
                 if (mk60ec1.values.codingtype == 2)
                 {
                     value[18] = mk60ec1.byte18.GetByte();
+                    value[19] = "00";
                 }
 
                 for (int i = 0; i < counter; i++)

@@ -25,6 +25,10 @@ namespace VAG_ABS_ESP_Calculator.Tests
 
             Assert.Equal(36, withoutSensor.Length);
             Assert.Equal(withoutSensor + "F0", mk60ec1.values.GetCoding());
+
+            mk60ec1.values.codingtype = 2;
+
+            Assert.Equal(withoutSensor + "F000", mk60ec1.values.GetCoding());
         }
 
         [Fact]

@@ -7,8 +7,7 @@ namespace VAG_ABS_ESP_Calculator
     {
         public static string ByteReversing(String Byte)
         {
-            string result = Utils.Convert2to16(new string(Utils.Convert16to2(Byte).PadLeft(8, '0').Reverse().ToArray()));
-            return result.PadLeft(2, '0');
+            return Utils.Convert2to16(new string(Utils.Convert16to2(Byte).Reverse().ToArray()));
         }
 
         public static string Convert16to2(String value)

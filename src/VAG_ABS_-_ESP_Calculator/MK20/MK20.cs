@@ -25,7 +25,7 @@ namespace VAG_ABS_ESP_Calculator
                     break;
             }
 
-            return coding.ToString().PadLeft(5, '0');
+            return coding.PadLeft(5, '0');
         }
     }
 }

@@ -26,8 +26,8 @@ namespace VAG_ABS_ESP_Calculator
 
             StringBuilder result = new StringBuilder(binary.Length / 8 + 1);
 
-            int mod4Len = binary.Length % 8;
-            if (mod4Len != 0)
+            int mod8Len = binary.Length % 8;
+            if (mod8Len != 0)
             {
                 binary = binary.PadLeft(((binary.Length / 8) + 1) * 8, '0');
             }
